@@ -52,4 +52,18 @@ namespace caravan.protobuf.messages
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+
+	[Serializable, ProtoContract(Name="TeamChangeAction")]
+	public partial class TeamChangeAction : IExtensible
+	{
+		/// <summary>
+		/// Declares no fields of its own: everything a peer sends is kept here and written back out.
+		/// </summary>
+		private IExtension extensionObject;
+		
+		public TeamChangeAction() {}
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 }
