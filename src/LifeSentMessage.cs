@@ -24,8 +24,8 @@ namespace caravan.protobuf.messages
 		
 		private string _name;
 		/// <summary>
-		/// Required: protobuf-net throws on read when tag 2 is absent, and a null value cannot be
-		/// written.
+		/// Required, but protobuf-net does not enforce it: a null name is left out when writing, and
+		/// a read that lacks tag 2 leaves it null.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string name

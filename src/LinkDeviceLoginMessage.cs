@@ -12,8 +12,8 @@ namespace caravan.protobuf.messages
 		private global::ProtoBuf.IExtension extensionObject;
 		private string _linkTicket;
 		/// <summary>
-		/// Required field, so a null ticket fails serialization instead of sending an empty
-		/// message.
+		/// Required field, but protobuf-net does not enforce it: a null ticket is left out, and an
+		/// empty message is sent.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"linkTicket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string linkTicket

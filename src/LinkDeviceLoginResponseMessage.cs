@@ -12,7 +12,7 @@ namespace caravan.protobuf.messages
 		private global::ProtoBuf.IExtension extensionObject;
 		private string _result;
 		/// <summary>
-		/// Required string result; deserialization fails if the peer leaves it out.
+		/// Required string result, not enforced on read: if the peer leaves it out, it reads as null.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string result

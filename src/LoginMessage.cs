@@ -13,7 +13,7 @@ namespace caravan.protobuf.messages
 		private global::ProtoBuf.IExtension extensionObject;
 		private string _autoLoginId;
 		/// <summary>
-		/// Required: a missing or null id makes the message fail to read or write.
+		/// Required, but not enforced: a null id is not written, and a missing one reads as null.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"autoLoginId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string autoLoginId

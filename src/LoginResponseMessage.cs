@@ -13,7 +13,7 @@ namespace caravan.protobuf.messages
 		private global::ProtoBuf.IExtension extensionObject;
 		private UserMetaData _user;
 		/// <summary>
-		/// Required nested message; reading fails if the user record is absent.
+		/// Required nested message, not enforced on read: an absent user record reads as null.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"user", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public UserMetaData user

@@ -5,7 +5,7 @@ namespace caravan.protobuf.messages
 
 	/// <summary>
 	/// One leaderboard row. Every field is required, so each row must set all eight, including
-	/// strings, or serialization fails.
+	/// strings: a null string does not fail serialization, it is just left out.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PlayersLeaderboardEntry")]
 	public class PlayersLeaderboardEntry : global::ProtoBuf.IExtensible
@@ -44,7 +44,7 @@ namespace caravan.protobuf.messages
 		}
 		private string _teamBadge;
 		/// <summary>
-		/// Strings here have no default, so leaving one null makes the row unwritable.
+		/// Strings here have no default, so one left null is not written and reads back as null.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"teamBadge", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string teamBadge

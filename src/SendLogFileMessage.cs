@@ -19,8 +19,8 @@ namespace caravan.protobuf.messages
 		}
 		private byte[] _body;
 		/// <summary>
-		/// Required byte array written as a length-prefixed field; a null body cannot be
-		/// serialized, while an empty array is valid.
+		/// Required byte array written as a length-prefixed field; a null body is left out, while an
+		/// empty array is written with length zero.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"body", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public byte[] body
