@@ -14,7 +14,7 @@ namespace caravan.protobuf.messages
 		
 		public UserMetaData() {}
 		
-		private long _userId = (long)0;
+		private long _userId = 0;
 		/// <summary>
 		/// Every field here is optional with its default preset, so a value equal to the default is
 		/// never sent and a missing field reads back as that default.
@@ -54,7 +54,7 @@ namespace caravan.protobuf.messages
 			set { _fbToken = value; }
 		}
 
-		private int _restore = (int)0;
+		private int _restore = 0;
 		/// <summary>
 		/// An int used as a flag; 0 is the default and is not serialised.
 		/// </summary>

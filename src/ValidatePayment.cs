@@ -110,7 +110,7 @@ namespace caravan.protobuf.messages
 			set { _products = value; }
 		}
 
-		private int _adviceConsume = (int)0;
+		private int _adviceConsume = 0;
 		/// <summary>
 		/// An int flag that defaults to 0; when it is 0 it is never written.
 		/// </summary>
